@@ -1,6 +1,10 @@
 [System.Serializable]
 public partial class AdScheduler : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.GUITexture button;
+	public UnityEngine.AudioSource audio1;
+	public UnityEngine.GameObject spiral, adHandler;
+
 	public AdScheduler()
 	{
 	}
