@@ -5,10 +5,6 @@ public partial class AdScheduler : UnityEngine.MonoBehaviour
 	public UnityEngine.AudioSource audio1;
 	public UnityEngine.GameObject spiral, adHandler;
 
-	public AdScheduler()
-	{
-	}
-
 	public virtual void Start()
 	{
 		StartCoroutine(callInterstitial());
