@@ -14,8 +14,8 @@ public partial class AdScheduler : UnityEngine.MonoBehaviour
 	{
 		if (UnityEngine.Input.touchCount > 0)
 		{
-			UnityEngine.Touch touch1;
-			if ((touch1 = UnityEngine.Input.touches[0]).phase == UnityEngine.TouchPhase.Began && button.HitTest(touch1.position))
+			UnityEngine.Touch touch = UnityEngine.Input.touches[0];
+			if (touch.phase == UnityEngine.TouchPhase.Began && button.HitTest(touch.position))
 			{
 				stopAudio();
 				audio1.Play();
